@@ -1,0 +1,8 @@
+namespace Interfaces
+{
+    public interface IDevice
+    {
+        string Letter { get; }
+        string Serial { get; }
+    }
+}
